@@ -96,6 +96,56 @@ namespace Com.Galsazo.Utils
 #pragma warning restore 0169
 
 		static IntPtr id_reportError_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.utils']/class[@name='AsyncHTTPJSONRequest']/method[@name='reportError' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("reportError", "(I)V", "GetReportError_IHandler")]
+		public virtual unsafe void ReportError (int p0)
+		{
+			if (id_reportError_I == IntPtr.Zero)
+				id_reportError_I = JNIEnv.GetMethodID (class_ref, "reportError", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_reportError_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reportError", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_ctor_Ljava_lang_String_Lcom_galsazo_events_EventCallback_Lorg_json_JSONObject_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galsazo.utils']/class[@name='AsyncHTTPJSONRequest']/constructor[@name='AsyncHTTPJSONRequest' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.galsazo.events.EventCallback'] and parameter[3][@type='org.json.JSONObject']]"
+		[Register (".ctor", "(Ljava/lang/String;Lcom/galsazo/events/EventCallback;Lorg/json/JSONObject;)V", "")]
+		public unsafe AsyncHTTPJSONRequest (string p0, global::Com.Galsazo.Events.IEventCallback p1, global::Org.Json.JSONObject p2)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (GetType () != typeof (AsyncHTTPJSONRequest)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;Lcom/galsazo/events/EventCallback;Lorg/json/JSONObject;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;Lcom/galsazo/events/EventCallback;Lorg/json/JSONObject;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Ljava_lang_String_Lcom_galsazo_events_EventCallback_Lorg_json_JSONObject_ == IntPtr.Zero)
+					id_ctor_Ljava_lang_String_Lcom_galsazo_events_EventCallback_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;Lcom/galsazo/events/EventCallback;Lorg/json/JSONObject;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Lcom_galsazo_events_EventCallback_Lorg_json_JSONObject_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_Lcom_galsazo_events_EventCallback_Lorg_json_JSONObject_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

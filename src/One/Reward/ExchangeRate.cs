@@ -88,6 +88,21 @@ namespace Com.Galsazo.One.Reward {
 			return self.GetRewardCreditsForAmount (p0);
 		}
 
+		[Register ("getRewardCreditsForAmount", "(F)I", "GetGetRewardCreditsForAmount_FHandler")]
+		public virtual unsafe int GetRewardCreditsForAmount (float p0)
+		{
+			if (id_getRewardCreditsForAmount_F == IntPtr.Zero)
+				id_getRewardCreditsForAmount_F = JNIEnv.GetMethodID (class_ref, "getRewardCreditsForAmount", "(F)I");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod (Handle, id_getRewardCreditsForAmount_F, __args);
+
+			var methodId = JNIEnv.GetMethodID (ThresholdClass, "getRewardCreditsForAmount", "(F)I");
+			return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, methodId, __args);
+		}
+
 		static Delegate GetGetStatusPointsForAmount_FHandler ()
 		{
 			if (cb_getStatusPointsForAmount_F == null)
@@ -99,6 +114,21 @@ namespace Com.Galsazo.One.Reward {
 		{
 			var self = Java.Lang.Object.GetObject<ExchangeRate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return self.GetStatusPointsForAmount (p0);
+		}
+
+		[Register ("getStatusPointsForAmount", "(F)I", "GetGetStatusPointsForAmount_FHandler")]
+		public virtual unsafe int GetStatusPointsForAmount (float p0)
+		{
+			if (id_getStatusPointsForAmount_F == IntPtr.Zero)
+				id_getStatusPointsForAmount_F = JNIEnv.GetMethodID (class_ref, "getStatusPointsForAmount", "(F)I");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod (Handle, id_getStatusPointsForAmount_F, __args);
+
+			var methodId = JNIEnv.GetMethodID (ThresholdClass, "getStatusPointsForAmount", "(F)I");
+			return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, methodId, __args);
 		}
 	}
 }

@@ -1088,6 +1088,40 @@ namespace Com.Galsazo.One.Reward
 
 		static IntPtr id_init_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward']/class[@name='OneReward']/method[@name='init' and count(parameter)=6]"
+		[Register ("init", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetInit_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void Init (string p0, string p1, string p2, string p3, string p4, string p5)
+		{
+			if (id_init_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_init_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "init", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			IntPtr native_p5 = JNIEnv.NewString (p5);
+			JValue* __args = stackalloc JValue [6];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			__args [2] = new JValue (native_p2);
+			__args [3] = new JValue (native_p3);
+			__args [4] = new JValue (native_p4);
+			__args [5] = new JValue (native_p5);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_init_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+				JNIEnv.DeleteLocalRef (native_p5);
+			}
+		}
+
 		/// <summary>
 		/// Handler for LogDW(String, JSONObject). The delegate arity is env, this and two
 		/// arguments.
@@ -1113,6 +1147,26 @@ namespace Com.Galsazo.One.Reward
 		#pragma warning restore 0169
 
 		static IntPtr id_logDW_Ljava_lang_String_Lorg_json_JSONObject_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward']/class[@name='OneReward']/method[@name='logDW' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='org.json.JSONObject']]"
+		[Register ("logDW", "(Ljava/lang/String;Lorg/json/JSONObject;)V", "GetLogDW_Ljava_lang_String_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe void LogDW (string p0, global::Org.Json.JSONObject p1)
+		{
+			if (id_logDW_Ljava_lang_String_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_logDW_Ljava_lang_String_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "logDW", "(Ljava/lang/String;Lorg/json/JSONObject;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_logDW_Ljava_lang_String_Lorg_json_JSONObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logDW", "(Ljava/lang/String;Lorg/json/JSONObject;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		// Metadata.xml XPath reference: path="/api/package[@name='com.galsazo.one.reward']/class[@name='OneReward']/method[@name='openPopup' and count(parameter)=2 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='java.lang.String']]"
 		static Delegate cb_openPopup_Landroid_app_Activity_Ljava_lang_String_;
@@ -1140,6 +1194,25 @@ namespace Com.Galsazo.One.Reward
 		#pragma warning restore 0169
 
 		static IntPtr id_openPopup_Landroid_app_Activity_Ljava_lang_String_;
+
+		[Register ("openPopup", "(Landroid/app/Activity;Ljava/lang/String;)V", "GetOpenPopup_Landroid_app_Activity_Ljava_lang_String_Handler")]
+		public virtual unsafe void OpenPopup (global::Android.App.Activity p0, string p1)
+		{
+			if (id_openPopup_Landroid_app_Activity_Ljava_lang_String_ == IntPtr.Zero)
+				id_openPopup_Landroid_app_Activity_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "openPopup", "(Landroid/app/Activity;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_openPopup_Landroid_app_Activity_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "openPopup", "(Landroid/app/Activity;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_retrieveOneRewardData;
 		#pragma warning disable 0169

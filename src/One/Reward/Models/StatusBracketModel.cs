@@ -61,9 +61,9 @@ namespace Com.Galsazo.One.Reward.Models
                 if (id_ctor_Lorg_json_JSONObject_ == IntPtr.Zero)
                     id_ctor_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lorg/json/JSONObject;)V");
                 SetHandle (
-                        JNIEnv.StartCreateInstance (GetType (), id_ctor_Lorg_json_JSONObject_, __args),
+                        JNIEnv.StartCreateInstance (class_ref, id_ctor_Lorg_json_JSONObject_, __args),
                         JniHandleOwnership.TransferLocalRef);
-                JNIEnv.FinishCreateInstance (Handle, id_ctor_Lorg_json_JSONObject_, __args);
+                JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lorg_json_JSONObject_, __args);
             } finally {
             }
         }
