@@ -14,7 +14,7 @@ namespace org.json
 
 	public class JSONObject
 	{
-		internal readonly JsonObject node;
+		readonly JsonObject node;
 
 		public JSONObject ()
 		{
@@ -44,11 +44,6 @@ namespace org.json
 			return value;
 		}
 
-		public bool has (string name)
-		{
-			return node.TryGetPropertyValue (name, out var value) && value != null;
-		}
-
 		public string getString (string name)
 		{
 			var value = Value (name);
@@ -72,14 +67,6 @@ namespace org.json
 			return long.TryParse (Value (name).ToJsonString (), NumberStyles.Integer, CultureInfo.InvariantCulture, out long number) ? number : (long) getDouble (name);
 		}
 
-		public bool getBoolean (string name)
-		{
-			string text = Value (name).ToJsonString ().Trim ('"');
-			if (text != "true" && text != "false")
-				throw new JSONException ("Value at " + name + " is not a boolean");
-			return text == "true";
-		}
-
 		public JSONObject getJSONObject (string name)
 		{
 			return Value (name) is JsonObject obj ? new JSONObject (obj) : throw new JSONException ("Value at " + name + " is not a JSONObject");
@@ -92,8 +79,20 @@ namespace org.json
 
 		public JSONObject put (string name, object value)
 		{
-			node [name] = JSONArray.ToNode (value);
+			node [name] = ToNode (value);
 			return this;
+		}
+
+		static JsonNode ToNode (object value)
+		{
+			JsonNode result = value switch {
+				null => null,
+				JSONObject obj => obj.node,
+				string s => JsonValue.Create (s),
+				int i => JsonValue.Create (i),
+				_ => throw new JSONException ("Unsupported value " + value.GetType ()),
+			};
+			return result?.Parent == null ? result : result.DeepClone ();
 		}
 
 		public override string ToString ()
@@ -104,12 +103,7 @@ namespace org.json
 
 	public class JSONArray
 	{
-		internal readonly JsonArray node;
-
-		public JSONArray ()
-		{
-			node = new JsonArray ();
-		}
+		readonly JsonArray node;
 
 		internal JSONArray (JsonArray node)
 		{
@@ -124,34 +118,6 @@ namespace org.json
 		public JSONObject getJSONObject (int index)
 		{
 			return node [index] is JsonObject obj ? new JSONObject (obj) : throw new JSONException ("Value at " + index + " is not a JSONObject");
-		}
-
-		public JSONArray put (object value)
-		{
-			node.Add (ToNode (value));
-			return this;
-		}
-
-		internal static JsonNode ToNode (object value)
-		{
-			JsonNode result = value switch {
-				null => null,
-				JSONObject obj => obj.node,
-				JSONArray array => array.node,
-				string s => JsonValue.Create (s),
-				bool b => JsonValue.Create (b),
-				int i => JsonValue.Create (i),
-				long l => JsonValue.Create (l),
-				float f => JsonValue.Create (f),
-				double d => JsonValue.Create (d),
-				_ => throw new JSONException ("Unsupported value " + value.GetType ()),
-			};
-			return result?.Parent == null ? result : result.DeepClone ();
-		}
-
-		public override string ToString ()
-		{
-			return node.ToJsonString ();
 		}
 	}
 }
