@@ -117,7 +117,7 @@ namespace Java.Lang
 			var register = managed.GetType ().GetInterfaces ()
 				.SelectMany (i => i.GetMethods ())
 				.Select (m => m.GetCustomAttribute<RegisterAttribute> ())
-				.First (r => r != null && r.Name == targetMethod.Name);
+				.First (r => r != null && r.Name == targetMethod.Name && r.Signature == JNIEnv.Signature (targetMethod));
 			string[] connector = register.Connector.Split (':');
 			var invoker = Type.GetType (connector [1], true);
 			var handler = (Delegate) invoker.GetMethod (connector [0], BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke (null, null);

@@ -44,7 +44,7 @@ namespace Android.Runtime
 						continue;
 					try {
 						type = Assembly.Load (AssemblyName.GetAssemblyName (path)).GetType (name);
-					} catch (BadImageFormatException) {
+					} catch (Exception e) when (e is BadImageFormatException || e is FileLoadException) {
 					}
 					if (type != null)
 						break;
@@ -84,7 +84,7 @@ namespace Android.Runtime
 			return "L" + JavaName (type) + ";";
 		}
 
-		static string Signature (MethodBase method)
+		internal static string Signature (MethodBase method)
 		{
 			string args = string.Concat (method.GetParameters ().Select (p => Descriptor (p.ParameterType)));
 			return "(" + args + ")" + Descriptor (method is MethodInfo info ? info.ReturnType : typeof (void));
