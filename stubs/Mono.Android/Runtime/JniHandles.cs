@@ -26,7 +26,7 @@ namespace Android.Runtime
 		}
 
 		/// <summary>What a handle names; null for IntPtr.Zero. A deleted handle throws, as JNI aborts.</summary>
-		public static object Target (IntPtr handle)
+		internal static object Target (IntPtr handle)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
