@@ -20,7 +20,6 @@ namespace com.galsazo.one.reward
 
 	public class OneReward : EventDispatcher
 	{
-		public const string TAG = "com.galsazo.one.reward.OneReward";
 		/// <summary>The type of the event checkForStatusChange dispatches; its data builds a StatusChangeModel.</summary>
 		public const string STATUS_CHANGE = "statusChange";
 
@@ -194,8 +193,6 @@ namespace com.galsazo.one.reward
 
 	public class ExchangeRate
 	{
-		public const string TAG = "com.galsazo.one.reward.ExchangeRates";
-
 		readonly OneReward oneReward;
 
 		public ExchangeRate (OneReward oneReward)

@@ -70,8 +70,6 @@ namespace com.galsazo.utils
 
 	public class DataWarehouse
 	{
-		public const string TAG = "com.galsazo.utils.DataWarehouse";
-
 		public static string URL;
 		public static string appKey;
 		public static string appUserId;

@@ -22,10 +22,10 @@ namespace OneReward.Server
 		readonly List<JsonObject> records = new List<JsonObject> ();
 		readonly object gate = new object ();
 
-		/// <summary>Starts the service on a port (0: a free one) with a data file (null: the data.json beside it).</summary>
-		public OneRewardService (int port = 0, string dataFile = null)
+		/// <summary>Starts the service on a port (0: a free one) with the data.json beside it.</summary>
+		public OneRewardService (int port = 0)
 		{
-			apps = JsonNode.Parse (File.ReadAllText (dataFile ?? Path.Combine (AppContext.BaseDirectory, "data.json"))) ["apps"].AsObject ();
+			apps = JsonNode.Parse (File.ReadAllText (Path.Combine (AppContext.BaseDirectory, "data.json"))) ["apps"].AsObject ();
 			if (port == 0) {
 				var probe = new TcpListener (IPAddress.Loopback, 0);
 				probe.Start ();

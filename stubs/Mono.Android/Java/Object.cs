@@ -125,7 +125,7 @@ namespace Java.Lang
 			values [0] = IntPtr.Zero;
 			values [1] = JniHandles.NewRef (this);
 			for (int n = 0; n < args.Length; n++)
-				values [n + 2] = args [n] is bool || args [n] is int || args [n] is long || args [n] is float ? args [n] : JniHandles.NewRef (args [n]);
+				values [n + 2] = JniHandles.NewRef (args [n]);
 			try {
 				return handler.DynamicInvoke (values);
 			} catch (TargetInvocationException e) {

@@ -80,7 +80,6 @@ namespace Android.Runtime
 			if (type == typeof (int)) return "I";
 			if (type == typeof (long)) return "J";
 			if (type == typeof (float)) return "F";
-			if (type == typeof (double)) return "D";
 			return "L" + JavaName (type) + ";";
 		}
 
@@ -212,9 +211,7 @@ namespace Android.Runtime
 			var values = new object [parameters.Length];
 			for (int n = 0; n < parameters.Length; n++) {
 				Type type = parameters [n].ParameterType;
-				if (type == typeof (bool)) values [n] = args [n].z;
-				else if (type == typeof (int)) values [n] = args [n].i;
-				else if (type == typeof (long)) values [n] = args [n].j;
+				if (type == typeof (int)) values [n] = args [n].i;
 				else if (type == typeof (float)) values [n] = args [n].f;
 				else values [n] = JniHandles.Target (args [n].l);
 			}

@@ -31,7 +31,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	/// <summary>A managed object with a Java peer.</summary>
@@ -40,19 +39,15 @@ namespace Android.Runtime
 		IntPtr Handle { get; }
 	}
 
-	/// <summary>One JNI argument: 8 bytes holding a reference, int, long, float or boolean.</summary>
+	/// <summary>One JNI argument: 8 bytes holding a reference, int or float.</summary>
 	[System.Runtime.InteropServices.StructLayout (System.Runtime.InteropServices.LayoutKind.Explicit, Size = 8)]
 	public struct JValue
 	{
-		[System.Runtime.InteropServices.FieldOffset (0)] internal bool z;
 		[System.Runtime.InteropServices.FieldOffset (0)] internal int i;
-		[System.Runtime.InteropServices.FieldOffset (0)] internal long j;
 		[System.Runtime.InteropServices.FieldOffset (0)] internal float f;
 		[System.Runtime.InteropServices.FieldOffset (0)] internal IntPtr l;
 
-		public JValue (bool value) : this () { z = value; }
 		public JValue (int value) : this () { i = value; }
-		public JValue (long value) : this () { j = value; }
 		public JValue (float value) : this () { f = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
