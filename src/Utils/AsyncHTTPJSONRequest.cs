@@ -11,10 +11,10 @@ namespace Com.Galsazo.Utils
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.galsazo.utils']/class[@name='AsyncHTTPJSONRequest']/field[@name='COMPLETE']"
 		[Register ("COMPLETE")]
-		public const string Complete = (string) "complete";
+		public const string Complete = "complete";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.galsazo.utils']/class[@name='AsyncHTTPJSONRequest']/field[@name='ERROR']"
 		[Register ("ERROR")]
-		public const string Error = (string) "error";
+		public const string Error = "error";
 
 		/// <summary>
 		/// Handle filled lazily by FindClass and reused by all members.

@@ -11,7 +11,7 @@ namespace Com.Galsazo.Utils
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.galsazo.utils']/class[@name='DataWarehouse']/field[@name='TAG']"
 		[Register ("TAG")]
-		public const string Tag = (string) "com.galsazo.utils.DataWarehouse";
+		public const string Tag = "com.galsazo.utils.DataWarehouse";
 		/// <summary>
 		/// Field IDs are resolved on first access to each property and cached for later reads and
 		/// writes.
