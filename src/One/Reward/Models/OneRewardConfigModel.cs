@@ -10,7 +10,7 @@ namespace Com.Galsazo.One.Reward.Models {
 		/// Holds the cached global handle to the Java class. FindClass fills it on first use and
 		/// returns the stored value after that.
 		/// </summary>
-		internal static new IntPtr java_class_handle;
+		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
 				// The Java class name must match the Register attribute on this class. Otherwise

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Galsazo.One.Reward.Models {
 	[global::Android.Runtime.Register ("com/galsazo/one/reward/models/StatusModel", DoNotGenerateAcw=true)]
 	public class StatusModel : global::Java.Lang.Object {
-		internal static new IntPtr java_class_handle;
+		internal static IntPtr java_class_handle;
 
 		static IntPtr id_ctor_Lorg_json_JSONObject_Ljava_lang_Boolean_;
 
